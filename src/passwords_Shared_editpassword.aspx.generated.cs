@@ -25,6 +25,2274 @@ namespace ASP
     /// </remarks>
     public partial class passwords_shared_editpassword_aspx : global::passwords_Shared_editpassword {
         
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control11() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadScriptManager __BuildControlRadScriptManager1() {
+            Telerik.Web.UI.RadScriptManager @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadScriptManager();
+            this.RadScriptManager1 = @__ctrl;
+            @__ctrl.ID = "RadScriptManager1";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control12() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.Timer __BuildControlTimer1() {
+            System.Web.UI.Timer @__ctrl;
+            @__ctrl = new System.Web.UI.Timer();
+            this.Timer1 = @__ctrl;
+            @__ctrl.ID = "Timer1";
+            @__ctrl.Enabled = false;
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control13() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadAjaxManager __BuildControlRadAjaxManager1() {
+            Telerik.Web.UI.RadAjaxManager @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadAjaxManager();
+            this.RadAjaxManager1 = @__ctrl;
+            @__ctrl.ID = "RadAjaxManager1";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control197() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadAjaxPanel __BuildControlMainPanel() {
+            Telerik.Web.UI.RadAjaxPanel @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadAjaxPanel();
+            this.MainPanel = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "MainPanel";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.__BuildControlRadTabStrip1());
+            @__parser.AddParsedSubObject(this.__BuildControlRadMultiPage1());
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control867() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlResetNotification() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.ResetNotification = @__ctrl;
+            @__ctrl.ID = "ResetNotification";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control870() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlViewPermissionsDiv() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.ViewPermissionsDiv = @__ctrl;
+            @__ctrl.ID = "ViewPermissionsDiv";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control873() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n<div>\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Image __BuildControlSaveProgressImage() {
+            System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Image();
+            this.SaveProgressImage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SaveProgressImage";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control874() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("&nbsp;");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.LinkButton __BuildControlSaveButton() {
+            System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.LinkButton();
+            this.SaveButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SaveButton";
+            @__ctrl.Text = "Save";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control876() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("&nbsp;|&nbsp;");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.LinkButton __BuildControlCancelButton() {
+            System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.LinkButton();
+            this.CancelButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CancelButton";
+            @__ctrl.Text = "Cancel";
+            @__ctrl.CausesValidation = false;
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control878() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n</div>\r\n<div style=\"display: none;\">\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlPG_IncludeAlphaSpecial() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.PG_IncludeAlphaSpecial = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PG_IncludeAlphaSpecial";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control879() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlPG_IncludeWordPhrases() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.PG_IncludeWordPhrases = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PG_IncludeWordPhrases";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control880() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlMinLength() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.MinLength = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "MinLength";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control881() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlMaxLength() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.MaxLength = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "MaxLength";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control882() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlLowerCaseChars() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.LowerCaseChars = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "LowerCaseChars";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control883() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlUpperCaseChars() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.UpperCaseChars = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "UpperCaseChars";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control884() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlNumberChars() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.NumberChars = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "NumberChars";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control885() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlIncludeHigherAlphaRatio() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.IncludeHigherAlphaRatio = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "IncludeHigherAlphaRatio";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control886() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlIncludeAmbiguousChars() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.IncludeAmbiguousChars = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "IncludeAmbiguousChars";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control887() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlIncludeSpecialChars() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.IncludeSpecialChars = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "IncludeSpecialChars";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control888() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlSpecialChars() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.SpecialChars = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SpecialChars";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control889() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlIncludeBrackets() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.IncludeBrackets = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "IncludeBrackets";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control890() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlBracketChars() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.BracketChars = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "BracketChars";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control891() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlPG_NumberOfWords() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.PG_NumberOfWords = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PG_NumberOfWords";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control892() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlPG_MaximumWordLength() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.PG_MaximumWordLength = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PG_MaximumWordLength";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control893() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlPG_PrefixAppendWords() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.PG_PrefixAppendWords = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PG_PrefixAppendWords";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control894() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlPG_SeparateWordsWith() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.PG_SeparateWordsWith = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PG_SeparateWordsWith";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control895() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlPG_ExcludeChars() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.PG_ExcludeChars = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PG_ExcludeChars";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control896() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlPG_GeneratePattern() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.PG_GeneratePattern = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PG_GeneratePattern";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control897() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlPG_Pattern() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.PG_Pattern = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PG_Pattern";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control898() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlResetTaskCount() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.ResetTaskCount = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ResetTaskCount";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control899() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalTitle() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.OriginalTitle = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OriginalTitle";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control900() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalUserName() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.OriginalUserName = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OriginalUserName";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control901() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalDescription() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.OriginalDescription = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OriginalDescription";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control902() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalAccountTypeID() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.OriginalAccountTypeID = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OriginalAccountTypeID";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control903() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalNotes() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.OriginalNotes = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OriginalNotes";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control904() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalURL() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.OriginalURL = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OriginalURL";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control905() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalPassword() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.OriginalPassword = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OriginalPassword";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control906() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalExpiryDate() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.OriginalExpiryDate = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OriginalExpiryDate";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control907() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlOriginalAllowExport() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.OriginalAllowExport = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OriginalAllowExport";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control908() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlOriginalPasswordResetEnabled() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.OriginalPasswordResetEnabled = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OriginalPasswordResetEnabled";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control909() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalGenericField1() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.OriginalGenericField1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OriginalGenericField1";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control910() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalGenericField2() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.OriginalGenericField2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OriginalGenericField2";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control911() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalGenericField3() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.OriginalGenericField3 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OriginalGenericField3";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control912() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalGenericField4() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.OriginalGenericField4 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OriginalGenericField4";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control913() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalGenericField5() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.OriginalGenericField5 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OriginalGenericField5";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control914() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalGenericField6() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.OriginalGenericField6 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OriginalGenericField6";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control915() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalGenericField7() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.OriginalGenericField7 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OriginalGenericField7";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control916() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalGenericField8() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.OriginalGenericField8 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OriginalGenericField8";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control917() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalGenericField9() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.OriginalGenericField9 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OriginalGenericField9";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control918() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalGenericField10() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.OriginalGenericField10 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OriginalGenericField10";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control919() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlbottomPositionDivx() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            this.bottomPositionDivx = @__ctrl;
+            @__ctrl.ID = "bottomPositionDivx";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control920() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlBadPasswords() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.BadPasswords = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "BadPasswords";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control921() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlBadPasswordFound() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.BadPasswordFound = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "BadPasswordFound";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control922() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlLinkID() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.LinkID = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "LinkID";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control923() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlPasswordVisible() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.PasswordVisible = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PasswordVisible";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control924() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlUserNameVisible() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.UserNameVisible = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "UserNameVisible";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control925() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlPasswordStrengthVisible() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.PasswordStrengthVisible = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PasswordStrengthVisible";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control926() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField1_Visible() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.GenericField1_Visible = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField1_Visible";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control927() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField2_Visible() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.GenericField2_Visible = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField2_Visible";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control928() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField3_Visible() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.GenericField3_Visible = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField3_Visible";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control929() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField4_Visible() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.GenericField4_Visible = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField4_Visible";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control930() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField5_Visible() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.GenericField5_Visible = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField5_Visible";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control931() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField6_Visible() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.GenericField6_Visible = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField6_Visible";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control932() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField7_Visible() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.GenericField7_Visible = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField7_Visible";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control933() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField8_Visible() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.GenericField8_Visible = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField8_Visible";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control934() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField9_Visible() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.GenericField9_Visible = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField9_Visible";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control935() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField10_Visible() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.GenericField10_Visible = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField10_Visible";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control936() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField1FieldType() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField1FieldType = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField1FieldType";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control937() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField2FieldType() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField2FieldType = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField2FieldType";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control938() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField3FieldType() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField3FieldType = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField3FieldType";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control939() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField4FieldType() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField4FieldType = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField4FieldType";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control940() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField5FieldType() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField5FieldType = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField5FieldType";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control941() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField6FieldType() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField6FieldType = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField6FieldType";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control942() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField7FieldType() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField7FieldType = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField7FieldType";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control943() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField8FieldType() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField8FieldType = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField8FieldType";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control944() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField9FieldType() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField9FieldType = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField9FieldType";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control945() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField10FieldType() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField10FieldType = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField10FieldType";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control946() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField1PasswordGeneratorID() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField1PasswordGeneratorID = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField1PasswordGeneratorID";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control947() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField2PasswordGeneratorID() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField2PasswordGeneratorID = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField2PasswordGeneratorID";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control948() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField3PasswordGeneratorID() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField3PasswordGeneratorID = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField3PasswordGeneratorID";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control949() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField4PasswordGeneratorID() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField4PasswordGeneratorID = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField4PasswordGeneratorID";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control950() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField5PasswordGeneratorID() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField5PasswordGeneratorID = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField5PasswordGeneratorID";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control951() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField6PasswordGeneratorID() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField6PasswordGeneratorID = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField6PasswordGeneratorID";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control952() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField7PasswordGeneratorID() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField7PasswordGeneratorID = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField7PasswordGeneratorID";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control953() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField8PasswordGeneratorID() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField8PasswordGeneratorID = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField8PasswordGeneratorID";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control954() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField9PasswordGeneratorID() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField9PasswordGeneratorID = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField9PasswordGeneratorID";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control955() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField10PasswordGeneratorID() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField10PasswordGeneratorID = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField10PasswordGeneratorID";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control956() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalWebUser_ID() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.OriginalWebUser_ID = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OriginalWebUser_ID";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control957() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalWebPassword_ID() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.OriginalWebPassword_ID = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OriginalWebPassword_ID";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control958() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlPrivilegedAccountID() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.PrivilegedAccountID = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PrivilegedAccountID";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control959() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlUserHasPermissionsToPrivilegedAccountCredential() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.UserHasPermissionsToPrivilegedAccountCredential = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "UserHasPermissionsToPrivilegedAccountCredential";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control960() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlPermalink() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.Permalink = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Permalink";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control961() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlIE11PasswordFieldFix() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.IE11PasswordFieldFix = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "IE11PasswordFieldFix";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control962() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlTitle_RequiredFieldValidator() {
+            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
+            this.Title_RequiredFieldValidator = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Title_RequiredFieldValidator";
+            @__ctrl.ControlToValidate = "Title";
+            @__ctrl.ErrorMessage = "Title is required.";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control963() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlUserName_RequiredFieldValidator() {
+            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
+            this.UserName_RequiredFieldValidator = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "UserName_RequiredFieldValidator";
+            @__ctrl.ControlToValidate = "UserName";
+            @__ctrl.ErrorMessage = "User Name is required.";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control964() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlDescription_RequiredFieldValidator() {
+            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
+            this.Description_RequiredFieldValidator = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Description_RequiredFieldValidator";
+            @__ctrl.ControlToValidate = "Description";
+            @__ctrl.ErrorMessage = "Description is required.";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control965() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlGenericField1_RequiredFieldValidator() {
+            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
+            this.GenericField1_RequiredFieldValidator = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField1_RequiredFieldValidator";
+            @__ctrl.ControlToValidate = "GenericField1";
+            @__ctrl.ErrorMessage = "Generic Field 1 is required.";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control966() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlGenericField2_RequiredFieldValidator() {
+            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
+            this.GenericField2_RequiredFieldValidator = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField2_RequiredFieldValidator";
+            @__ctrl.ControlToValidate = "GenericField2";
+            @__ctrl.ErrorMessage = "Generic Field 2 is required.";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control967() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlGenericField3_RequiredFieldValidator() {
+            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
+            this.GenericField3_RequiredFieldValidator = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField3_RequiredFieldValidator";
+            @__ctrl.ControlToValidate = "GenericField3";
+            @__ctrl.ErrorMessage = "Generic Field 3 is required.";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control968() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlGenericField4_RequiredFieldValidator() {
+            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
+            this.GenericField4_RequiredFieldValidator = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField4_RequiredFieldValidator";
+            @__ctrl.ControlToValidate = "GenericField4";
+            @__ctrl.ErrorMessage = "Generic Field 4 is required.";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control969() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlGenericField5_RequiredFieldValidator() {
+            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
+            this.GenericField5_RequiredFieldValidator = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField5_RequiredFieldValidator";
+            @__ctrl.ControlToValidate = "GenericField5";
+            @__ctrl.ErrorMessage = "Generic Field 5 is required.";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control970() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlGenericField6_RequiredFieldValidator() {
+            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
+            this.GenericField6_RequiredFieldValidator = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField6_RequiredFieldValidator";
+            @__ctrl.ControlToValidate = "GenericField6";
+            @__ctrl.ErrorMessage = "Generic Field 6 is required.";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control971() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlGenericField7_RequiredFieldValidator() {
+            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
+            this.GenericField7_RequiredFieldValidator = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField7_RequiredFieldValidator";
+            @__ctrl.ControlToValidate = "GenericField7";
+            @__ctrl.ErrorMessage = "Generic Field 7 is required.";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control972() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlGenericField8_RequiredFieldValidator() {
+            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
+            this.GenericField8_RequiredFieldValidator = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField8_RequiredFieldValidator";
+            @__ctrl.ControlToValidate = "GenericField8";
+            @__ctrl.ErrorMessage = "Generic Field 8 is required.";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control973() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlGenericField9_RequiredFieldValidator() {
+            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
+            this.GenericField9_RequiredFieldValidator = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField9_RequiredFieldValidator";
+            @__ctrl.ControlToValidate = "GenericField9";
+            @__ctrl.ErrorMessage = "Generic Field 9 is required.";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control974() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlGenericField10_RequiredFieldValidator() {
+            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
+            this.GenericField10_RequiredFieldValidator = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField10_RequiredFieldValidator";
+            @__ctrl.ControlToValidate = "GenericField10";
+            @__ctrl.ErrorMessage = "Generic Field 10 is required.";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control975() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CustomValidator __BuildControlAccountType_RequiredFieldValidator() {
+            System.Web.UI.WebControls.CustomValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CustomValidator();
+            this.AccountType_RequiredFieldValidator = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AccountType_RequiredFieldValidator";
+            @__ctrl.ControlToValidate = "AccountType";
+            @__ctrl.ErrorMessage = "Account Type is required.";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control976() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlURL_RequiredFieldValidator() {
+            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
+            this.URL_RequiredFieldValidator = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "URL_RequiredFieldValidator";
+            @__ctrl.ControlToValidate = "URL";
+            @__ctrl.ErrorMessage = "URL is required.";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control977() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlPassword_RequiredFieldValidator() {
+            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
+            this.Password_RequiredFieldValidator = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Password_RequiredFieldValidator";
+            @__ctrl.ControlToValidate = "Password";
+            @__ctrl.ErrorMessage = "Password is required.";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control978() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlConfirmPassword_RequiredFieldValidator() {
+            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
+            this.ConfirmPassword_RequiredFieldValidator = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ConfirmPassword_RequiredFieldValidator";
+            @__ctrl.ControlToValidate = "ConfirmPassword";
+            @__ctrl.ErrorMessage = "Confirm Password is required.";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control979() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlExpiryDate_RequiredFieldValidator() {
+            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
+            this.ExpiryDate_RequiredFieldValidator = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ExpiryDate_RequiredFieldValidator";
+            @__ctrl.ControlToValidate = "ExpiryDate";
+            @__ctrl.ErrorMessage = "Expiry Date is required.";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control980() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlNotes_RequiredFieldValidator() {
+            System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
+            this.Notes_RequiredFieldValidator = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Notes_RequiredFieldValidator";
+            @__ctrl.ControlToValidate = "Notes";
+            @__ctrl.ErrorMessage = "Notes is required.";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control981() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CompareValidator __BuildControlCompareValidator1() {
+            System.Web.UI.WebControls.CompareValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CompareValidator();
+            this.CompareValidator1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CompareValidator1";
+            @__ctrl.ControlToValidate = "ConfirmPassword";
+            @__ctrl.ControlToCompare = "Password";
+            @__ctrl.ErrorMessage = "The Password and Confirm Password do not match.";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control982() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RegularExpressionValidator __BuildControlRegularExpressionValidator1() {
+            System.Web.UI.WebControls.RegularExpressionValidator @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RegularExpressionValidator();
+            this.RegularExpressionValidator1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RegularExpressionValidator1";
+            @__ctrl.ControlToValidate = "AddDaysToExpiryDate";
+            @__ctrl.ValidationExpression = "\\d+";
+            @__ctrl.ErrorMessage = "The Days to add to the Expiry Date must be a whole number.";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control983() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n</div>\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ValidationSummary __BuildControlValidationSummary1() {
+            System.Web.UI.WebControls.ValidationSummary @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ValidationSummary();
+            this.ValidationSummary1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ValidationSummary1";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control984() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhiddenPasswordField() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            this.hiddenPasswordField = @__ctrl;
+            @__ctrl.ID = "hiddenPasswordField";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control985() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhidingClass() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            this.hidingClass = @__ctrl;
+            @__ctrl.ID = "hidingClass";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control986() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlSaveButton2() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.SaveButton2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SaveButton2";
+            @__ctrl.Text = "Save";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control987() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.LinkButton __BuildControlAddAuditLink() {
+            System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.LinkButton();
+            this.AddAuditLink = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AddAuditLink";
+            @__ctrl.Text = "Add Audit Record";
+            @__ctrl.CausesValidation = false;
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control988() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlStartTimerButton() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.StartTimerButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "StartTimerButton";
+            @__ctrl.Text = "Start Timer";
+            @__ctrl.CausesValidation = false;
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control989() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadTab __BuildControl__control199() {
+            Telerik.Web.UI.RadTab @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadTab();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Password Details";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadTab __BuildControl__control200() {
+            Telerik.Web.UI.RadTab @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadTab();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Settings";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadTab __BuildControl__control201() {
+            Telerik.Web.UI.RadTab @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadTab();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Reset Options";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadTab __BuildControl__control202() {
+            Telerik.Web.UI.RadTab @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadTab();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Validation Schedule";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control198(Telerik.Web.UI.RadTabCollection @__ctrl) {
+            Telerik.Web.UI.RadTab @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control199();
+            @__ctrl.Add(@__ctrl1);
+            @__ctrl1 = this.__BuildControl__control200();
+            @__ctrl.Add(@__ctrl1);
+            @__ctrl1 = this.__BuildControl__control201();
+            @__ctrl.Add(@__ctrl1);
+            @__ctrl1 = this.__BuildControl__control202();
+            @__ctrl.Add(@__ctrl1);
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadTabStrip __BuildControlRadTabStrip1() {
+            Telerik.Web.UI.RadTabStrip @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadTabStrip();
+            this.RadTabStrip1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadTabStrip1";
+            @__ctrl.MultiPageID = "RadMultiPage1";
+            this.__BuildControl__control198(@__ctrl.Tabs);
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control203() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n<table>\r\n<tr><td>Title:</td><td>");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlTitle() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.Title = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Title";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control204() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>User Name:</td><td>");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlUserName() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.UserName = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "UserName";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control205() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>Description:</td><td>");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlDescription() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.Description = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Description";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control206() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>Account Type:</td><td>");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBox __BuildControlAccountType() {
+            Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBox();
+            this.AccountType = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AccountType";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control207() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>URL:</td><td>");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlURL() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.URL = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "URL";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control208() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>Password:</td><td>");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlPassword() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.Password = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Password";
+            @__ctrl.TextMode = System.Web.UI.WebControls.TextBoxMode.Password;
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control209() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>Confirm Password:</td><td>");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlConfirmPassword() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.ConfirmPassword = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ConfirmPassword";
+            @__ctrl.TextMode = System.Web.UI.WebControls.TextBoxMode.Password;
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control210() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>Expiry Date:</td><td>");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlExpiryDate() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.ExpiryDate = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ExpiryDate";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control211() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>Notes:</td><td>");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlNotes() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.Notes = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Notes";
+            @__ctrl.TextMode = System.Web.UI.WebControls.TextBoxMode.MultiLine;
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control212() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>Generic Field 1:</td><td>");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField1() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField1";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control213() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>Generic Field 2:</td><td>");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField2() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField2";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control214() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>Generic Field 3:</td><td>");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField3() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField3 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField3";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control215() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>Generic Field 4:</td><td>");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField4() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField4 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField4";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control216() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>Generic Field 5:</td><td>");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField5() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField5 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField5";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control217() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>Generic Field 6:</td><td>");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField6() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField6 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField6";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control218() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>Generic Field 7:</td><td>");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField7() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField7 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField7";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control219() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>Generic Field 8:</td><td>");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField8() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField8 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField8";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control220() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>Generic Field 9:</td><td>");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField9() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField9 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField9";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control221() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n<tr><td>Generic Field 10:</td><td>");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField10() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.GenericField10 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GenericField10";
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control222() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td></tr>\r\n</table>\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadPageView __BuildControlPasswordDetailsTab() {
+            Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadPageView();
+            this.PasswordDetailsTab = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PasswordDetailsTab";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.__BuildControl__control203());
+            @__parser.AddParsedSubObject(this.__BuildControlTitle());
+            @__parser.AddParsedSubObject(this.__BuildControl__control204());
+            @__parser.AddParsedSubObject(this.__BuildControlUserName());
+            @__parser.AddParsedSubObject(this.__BuildControl__control205());
+            @__parser.AddParsedSubObject(this.__BuildControlDescription());
+            @__parser.AddParsedSubObject(this.__BuildControl__control206());
+            @__parser.AddParsedSubObject(this.__BuildControlAccountType());
+            @__parser.AddParsedSubObject(this.__BuildControl__control207());
+            @__parser.AddParsedSubObject(this.__BuildControlURL());
+            @__parser.AddParsedSubObject(this.__BuildControl__control208());
+            @__parser.AddParsedSubObject(this.__BuildControlPassword());
+            @__parser.AddParsedSubObject(this.__BuildControl__control209());
+            @__parser.AddParsedSubObject(this.__BuildControlConfirmPassword());
+            @__parser.AddParsedSubObject(this.__BuildControl__control210());
+            @__parser.AddParsedSubObject(this.__BuildControlExpiryDate());
+            @__parser.AddParsedSubObject(this.__BuildControl__control211());
+            @__parser.AddParsedSubObject(this.__BuildControlNotes());
+            @__parser.AddParsedSubObject(this.__BuildControl__control212());
+            @__parser.AddParsedSubObject(this.__BuildControlGenericField1());
+            @__parser.AddParsedSubObject(this.__BuildControl__control213());
+            @__parser.AddParsedSubObject(this.__BuildControlGenericField2());
+            @__parser.AddParsedSubObject(this.__BuildControl__control214());
+            @__parser.AddParsedSubObject(this.__BuildControlGenericField3());
+            @__parser.AddParsedSubObject(this.__BuildControl__control215());
+            @__parser.AddParsedSubObject(this.__BuildControlGenericField4());
+            @__parser.AddParsedSubObject(this.__BuildControl__control216());
+            @__parser.AddParsedSubObject(this.__BuildControlGenericField5());
+            @__parser.AddParsedSubObject(this.__BuildControl__control217());
+            @__parser.AddParsedSubObject(this.__BuildControlGenericField6());
+            @__parser.AddParsedSubObject(this.__BuildControl__control218());
+            @__parser.AddParsedSubObject(this.__BuildControlGenericField7());
+            @__parser.AddParsedSubObject(this.__BuildControl__control219());
+            @__parser.AddParsedSubObject(this.__BuildControlGenericField8());
+            @__parser.AddParsedSubObject(this.__BuildControl__control220());
+            @__parser.AddParsedSubObject(this.__BuildControlGenericField9());
+            @__parser.AddParsedSubObject(this.__BuildControl__control221());
+            @__parser.AddParsedSubObject(this.__BuildControlGenericField10());
+            @__parser.AddParsedSubObject(this.__BuildControl__control222());
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadMultiPage __BuildControlRadMultiPage1() {
+            Telerik.Web.UI.RadMultiPage @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadMultiPage();
+            this.RadMultiPage1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadMultiPage1";
+            @__ctrl.Attributes.Add("style", "min-height: 320px;");
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.__BuildControlPasswordDetailsTab());
+            @__parser.AddParsedSubObject(this.__BuildControlPasswordSettingsTab());
+            @__parser.AddParsedSubObject(this.__BuildControlPasswordResetOptionsTab());
+            @__parser.AddParsedSubObject(this.__BuildControl__control761());
+            @__parser.AddParsedSubObject(this.__BuildControlPasswordValidationTab());
+            return @__ctrl;
+        }
         /// <summary>
         /// BuildControlform1 method.
         /// </summary>
@@ -1003,6 +3271,38 @@ namespace ASP
             passwords_shared_editpassword_aspx __intParser = this;
             __intParser.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 41732, 142908, false });
             return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n<title>Edit Password</title>\r\n</head>\r\n<body>\r\n");
+            return @__ctrl;
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control990() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n");
+            return @__ctrl;
+        }
+        public passwords_shared_editpassword_aspx() {
+            ((System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/passwords/shared/editpassword.aspx";
+        }
+        
+        private void __BuildControlTree(passwords_shared_editpassword_aspx @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.__BuildControl__control1());
+            @__parser.AddParsedSubObject(this.__BuildControlform1());
+            @__parser.AddParsedSubObject(this.__BuildControl__control990());
+        }
+        
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+        }
+        
+        private void __PageInspector_SetTraceData(params object[] data) {
+            this.Trace.Write("PageInspector", string.Join(", ", data));
         }
     }
 }
