@@ -22,10 +22,11 @@ namespace Telerik.Web.UI
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
+            int selectedIndex = MultiPage.SelectedIndex;
             for (int i = 0; i < Tabs.Count; i++)
             {
                 writer.AddStyleAttribute(HtmlTextWriterStyle.MarginRight, "16px");
-                if (i == MultiPage.SelectedIndex) writer.AddStyleAttribute(HtmlTextWriterStyle.FontWeight, "bold");
+                if (i == selectedIndex) writer.AddStyleAttribute(HtmlTextWriterStyle.FontWeight, "bold");
                 writer.AddAttribute(HtmlTextWriterAttribute.Href, Page.ClientScript.GetPostBackClientHyperlink(this, i.ToString()));
                 writer.RenderBeginTag(HtmlTextWriterTag.A);
                 writer.WriteEncodedText(Tabs[i].Text);
