@@ -78,7 +78,7 @@ class EditPasswordPage(unittest.TestCase):
         tabs = ['PasswordDetailsTab', 'PasswordSettingsTab', 'PasswordResetOptionsTab', 'PasswordValidationTab']
         self.assertEqual(shown_tabs(page), tabs[:1])
         for i, tab in enumerate(tabs):
-            page = post(page, __EVENTTARGET='RadTabStrip1', __EVENTARGUMENT=str(i))
+            page = post(page, RadTabStrip1=str(i))
             self.assertEqual(shown_tabs(page), [tab])
         self.assertEqual(shown_tabs(post(page, __EVENTTARGET='CancelButton')), [tabs[3]])
 
