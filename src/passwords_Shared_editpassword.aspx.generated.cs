@@ -1826,7 +1826,7 @@ namespace ASP
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control986() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n<div style=\"display: none;\">\r\n");
             return @__ctrl;
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1876,7 +1876,7 @@ namespace ASP
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control989() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n");
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n</div>\r\n");
             return @__ctrl;
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

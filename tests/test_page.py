@@ -44,10 +44,11 @@ class EditPasswordPage(unittest.TestCase):
             form1 = f.read().split('__BuildControlform1() {')[1]
         names = [n for n in re.findall(r'this\.__BuildControl(?!__)(\w+)\(\);', form1) if 'Manager' not in n]
         self.assertIn("_initialize('RadScriptManager1'", page)  # the managers render no element of their own
-        hidden = page[page.index('<div style="display: none;">'):page.index('id="ValidationSummary1"')]
+        hidden = ''.join(re.findall(r'<div style="display: none;">(.*?)</div>', page, re.S))
         for name in names:
             self.assertTrue('id="%s"' % name in page, name)
-            state = names.index('PG_IncludeAlphaSpecial') <= names.index(name) <= names.index('IE11PasswordFieldFix')
+            state = names.index('PG_IncludeAlphaSpecial') <= names.index(name) <= names.index('IE11PasswordFieldFix') or \
+                name in ('SaveButton2', 'AddAuditLink', 'StartTimerButton')
             if 'Validator' not in name:  # the validators show their messages in ValidationSummary1
                 self.assertEqual(state, 'id="%s"' % name in hidden, name)
 
