@@ -10,7 +10,7 @@ URL=http://127.0.0.1:$PORT/passwords/shared/editpassword.aspx
 
 stop() {
   for f in "$RUN/nginx.pid" "$RUN/fastcgi.pid"; do
-    if [ -f "$f" ]; then kill "$(cat "$f")" 2>/dev/null || true; rm -f "$f"; fi
+    if [ -f "$f" ]; then grep -qsF "$PWD/" "/proc/$(cat "$f")/cmdline" && kill "$(cat "$f")" 2>/dev/null || true; rm -f "$f"; fi
   done
 }
 

@@ -1,5 +1,5 @@
 # Tests of the Edit Password page as served: run by `bash site.sh test`.
-import html, os, re, sys, unittest, urllib.parse, urllib.request
+import html, os, re, shutil, subprocess, sys, tempfile, unittest, urllib.parse, urllib.request
 
 URL = os.environ['URL']
 HOURS = ['%02d' % i for i in range(24)]
@@ -118,6 +118,17 @@ class EditPasswordPage(unittest.TestCase):
         page = post(get(), __EVENTTARGET='CancelButton', Title='kept')
         self.assertEqual(messages(page), [])
         self.assertIn('value="kept" name="Title"', page)
+
+    def test_stop_leaves_a_process_it_did_not_start(self):  # the pid file was left from before a reboot
+        other = subprocess.Popen(['sleep', '60'])
+        with tempfile.TemporaryDirectory() as folder:
+            shutil.copy(os.path.dirname(__file__) + '/../site.sh', folder)
+            os.mkdir(folder + '/run')
+            with open(folder + '/run/nginx.pid', 'w') as f:
+                f.write(str(other.pid))
+            subprocess.run(['bash', folder + '/site.sh', 'stop'], check=True)
+        self.assertIsNone(other.poll())
+        other.kill()
 
 
 if __name__ == '__main__':
