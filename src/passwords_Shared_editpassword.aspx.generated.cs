@@ -3268,8 +3268,7 @@ namespace ASP
             @__ctrl241 = this.__BuildControl__control989();
             @__parser.AddParsedSubObject(@__ctrl241);
             
-            passwords_shared_editpassword_aspx __intParser = this;
-            __intParser.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 41732, 142908, false });
+            this.__PageInspector_SetTraceData(@__ctrl, null, 41732, 142908, false);
             return @__ctrl;
         }
         
